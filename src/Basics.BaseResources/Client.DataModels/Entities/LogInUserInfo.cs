@@ -89,9 +89,9 @@ namespace Brisalin.IBOSS.PRD.Client.DataModels
 
 
 
-        public void SetUserInfoPassWord(string pPassWork)
+        public void SetUserInfoPassWord(string pPassWord)
         {
-            _userEntity.Password = pPassWork;
+            _userEntity.Password = pPassWord;
         }
 
         /// <summary>
