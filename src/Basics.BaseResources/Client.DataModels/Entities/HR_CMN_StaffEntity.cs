@@ -94,13 +94,8 @@ namespace Brisalin.IBOSS.PRD.Client.DataModels
             }
             if (this.IsCheckBirthday)
             {
-                String dtStart = this.StartBirthday.Value.ToString("yyyy-MM-dd");
-                String dtEnd = this.EndBirthday.Value.ToString("yyyy-MM-dd");
-
-                sqlDispText += " 起始生日 :" + dtStart;
-
-                sqlDispText += " 结束生日 :" + dtEnd;
-
+                sqlDispText += " 起始生日 :" + this.StartBirthday.Value.ToString("yyyy-MM-dd");
+                sqlDispText += " 结束生日 :" + this.EndBirthday.Value.ToString("yyyy-MM-dd");
             }
 
             if (!string.IsNullOrEmpty(this.GenderName))
@@ -144,8 +139,7 @@ namespace Brisalin.IBOSS.PRD.Client.DataModels
             {
                 sqlDispText += " 联系电话 :" + this.Telephone;
             }
-            sqlDispText = sqlDispText.Trim();
-            return sqlDispText;
+            return sqlDispText.Trim();
         }
 
 
